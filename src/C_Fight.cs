@@ -62,6 +62,37 @@ public class C_Fight : MonoBehaviour
 
         show_News("第" + EnemyLv + "场战斗开始：" + PlayerFighter.Name + " 对 " + EnemyMan.Name);
 
+        BaseMan[] tFighters = { PlayerFighter, EnemyMan };
+        foreach (BaseMan tMan in tFighters)
+        {
+            foreach (BaseSkill tSkill in tMan.Skills)
+            {
+                for (int i = 0; i < tSkill.Lv; i++)
+                {
+                    new Spell_Attribute().Action(this, tSkill, tMan);
+                }
+            }
+        }
+        foreach (BaseMan tMan in tFighters)
+        {
+            foreach (BaseSkill tSkill in tMan.Skills)
+            {
+                new Spell_FightStart().Action(this, tSkill, tMan);
+            }
+        }
+        // A fight-start skill can already have won the fight; no loop may start under the next EnemyLv.
+        if (FightIsEnd)
+        {
+            return;
+        }
+        foreach (BaseMan tMan in tFighters)
+        {
+            foreach (BaseSkill tSkill in tMan.Skills)
+            {
+                new Spell_EveryTime().Action(this, tSkill, tMan);
+            }
+        }
+
         AttackLoop(PlayerFighter);
         AttackLoop(EnemyMan);
         PoisonLoop(PlayerFighter);
@@ -125,6 +156,10 @@ public class C_Fight : MonoBehaviour
             tDam.isCrt = true;
             tDam.HowDam *= 2;
         }
+        foreach (BaseSkill tSkill in BeDamer.Skills)
+        {
+            new Spell_BeAttack().Action(this, tSkill, BeDamer, Damer, tDam);
+        }
 
         if (Random.Range(0, 100) < BeDamer.Evd)
         {
@@ -143,14 +178,25 @@ public class C_Fight : MonoBehaviour
             return;
         }
 
+        // The source's bonuses come first, then the target's reductions.
+        BaseDam tTheDam = tDam.Clone();
+        foreach (BaseSkill tSkill in Damer.Skills)
+        {
+            tTheDam.HowDam += new Spell_DamChangeDam().Action(this, tSkill, Damer, BeDamer, tDam);
+        }
         int tDamRed = 0;
         foreach (BaseSkill tSkill in BeDamer.Skills)
         {
-            tDamRed += new Spell_BeDamChangeDam().Action(this, tSkill, Damer, BeDamer, tDam);
+            tDamRed += new Spell_BeDamChangeDam().Action(this, tSkill, Damer, BeDamer, tTheDam);
         }
-        int tHow = tDam.HowDam - tDamRed;
+        // A bonus or a reduction can hit back and end the fight first.
+        if (FightIsEnd)
+        {
+            return;
+        }
+        int tHow = tTheDam.HowDam - tDamRed;
         // A hit that had damage keeps at least 1, so 99999 brings it down to 1.
-        if (tDam.HowDam > 0 && tHow < 1)
+        if (tTheDam.HowDam > 0 && tHow < 1)
         {
             tHow = 1;
         }
@@ -178,7 +224,7 @@ public class C_Fight : MonoBehaviour
             return;
         }
 
-        BaseDam tDealt = tDam.Clone();
+        BaseDam tDealt = tTheDam;
         tDealt.HowDam = tHow;
         foreach (BaseSkill tSkill in Damer.Skills)
         {
@@ -215,13 +261,27 @@ public class C_Fight : MonoBehaviour
         {
             return;
         }
-        int tHow = how - tMan.Hurt;
+        int tHow = how;
+        foreach (BaseSkill tSkill in tMan.Skills)
+        {
+            tHow += new Spell_HealChangeHeal().Action(this, tSkill, tMan, how);
+        }
+        tHow -= tMan.Hurt;
         if (tHow > 0)
         {
+            int tOldHp = tMan.Hp;
             tMan.Hp += tHow;
             if (tMan.Hp > tMan.HpMax)
             {
                 tMan.Hp = tMan.HpMax;
+            }
+            int tHealed = tMan.Hp - tOldHp;
+            if (tHealed > 0)
+            {
+                foreach (BaseSkill tSkill in tMan.Skills)
+                {
+                    new Spell_AfterHeal().Action(this, tSkill, tMan, tHealed);
+                }
             }
         }
     }
