@@ -186,4 +186,21 @@ public class FightTests
         Assert.True(tObject == null);
         Assert.True(tClick == null);
     }
+
+    [Fact]
+    public void TheStartBeginsAFightAndReportsTheLevelReached()
+    {
+        System.Diagnostics.ProcessStartInfo tStart = new System.Diagnostics.ProcessStartInfo("mono", "\"" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Example.exe") + "\" 0");
+        tStart.UseShellExecute = false;
+        tStart.RedirectStandardOutput = true;
+        tStart.RedirectStandardError = true;
+        tStart.StandardOutputEncoding = System.Text.Encoding.UTF8;
+        using (System.Diagnostics.Process tRun = System.Diagnostics.Process.Start(tStart))
+        {
+            string tPrinted = tRun.StandardOutput.ReadToEnd();
+            tRun.WaitForExit();
+            Assert.Equal("", tRun.StandardError.ReadToEnd());
+            Assert.Equal("第1场战斗开始：勇者 对 Lv1敌人\n敌人等级：1，英雄存活\n", tPrinted);
+        }
+    }
 }
