@@ -28,6 +28,31 @@ public class FightTests
     }
 
     [Fact]
+    public void AttackGivesEnergyAndACritDoublesWhileADodgeMisses()
+    {
+        C_Fight tFight = Scene.Started(Scene.Hero(900, 9));
+        BaseMan tHero = tFight.PlayerFighter;
+        tHero.Crt = 100;
+        tFight.OneAttack(tHero, tFight.EnemyMan);
+        Assert.Equal(882, tFight.EnemyMan.Hp);
+        Assert.Equal(10, tHero.Energy);
+        tFight.EnemyMan.Evd = 100;
+        tFight.OneAttack(tHero, tFight.EnemyMan);
+        Assert.Equal(882, tFight.EnemyMan.Hp);
+    }
+
+    [Fact]
+    public void PoisonHurtsEverySecondAndItsLayersStay()
+    {
+        C_Fight tFight = Scene.NewFight(Scene.Hero(900, 0));
+        Host.Frame();
+        tFight.change_Buff(tFight.EnemyMan, 1, 50);
+        Scene.RunUntil(() => tFight.EnemyMan.Hp < 900, 2);
+        Assert.Equal(850, tFight.EnemyMan.Hp);
+        Assert.Equal(50, tFight.EnemyMan.Buffs[1]);
+    }
+
+    [Fact]
     public void WornEquipmentAddsItsStatsAndSkills()
     {
         Equip_BuXie tWorn = new Equip_BuXie();
