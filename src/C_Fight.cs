@@ -224,15 +224,15 @@ public class C_Fight : MonoBehaviour
             return;
         }
 
-        BaseDam tDealt = tTheDam;
-        tDealt.HowDam = tHow;
+        // The clone now holds the damage dealt.
+        tTheDam.HowDam = tHow;
         foreach (BaseSkill tSkill in Damer.Skills)
         {
-            new Spell_AfterDam().Action(this, tSkill, Damer, BeDamer, tDealt);
+            new Spell_AfterDam().Action(this, tSkill, Damer, BeDamer, tTheDam);
         }
         foreach (BaseSkill tSkill in BeDamer.Skills)
         {
-            new Spell_AfterBeDam().Action(this, tSkill, Damer, BeDamer, tDealt);
+            new Spell_AfterBeDam().Action(this, tSkill, Damer, BeDamer, tTheDam);
         }
     }
 
