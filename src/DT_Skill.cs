@@ -1193,8 +1193,8 @@ public class Skill_ShaHuanYing_Action
 
         if (Random.Range(0, 100) < probability)
         {
-            // The return value is an amount to subtract, not the final damage. Returning a value
-            // far above normal hits means the whole hit is cancelled on success.
+            // The return value is an amount to subtract, not the final damage. C_Fight.CostHP keeps
+            // at least 1 of a hit that had damage, so on success the hit is brought down to 1.
             return 99999;
         }
         return 0;
