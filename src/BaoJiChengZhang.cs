@@ -27,9 +27,9 @@ public class Skill_BaoJiChengZhang_Action
     public void Action(C_Fight tFight, BaseSkill tSkill, BaseMan tMan)
     {
       
-        int OdddCrt = UnityEngine.Random.Range(0, 100);
+        int tOdd = UnityEngine.Random.Range(0, 100);
         // 50% per kill: Lv crit on success, nothing on failure; MaxLv 6 caps a gain at 6.
-        if (OdddCrt < 50)
+        if (tOdd < 50)
         {
             int CrtAdd = tSkill.Lv;
             tFight.change_Crt(tMan, CrtAdd);

@@ -951,8 +951,8 @@ public class Skill_LieShiFanKang_Action
         // bonus is 40%, so 50 damage adds 20.
         if (Damer.Hp < Damer.HpMax * 0.4)
         {
-            double hown = tSkill.Lv * 0.2;
-            return (int)(tDam.HowDam * hown);
+            double tRate = tSkill.Lv * 0.2;
+            return (int)(tDam.HowDam * tRate);
         }
         return 0;
     }

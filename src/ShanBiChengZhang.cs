@@ -26,10 +26,10 @@ public class Skill_ShanBiChengZhang_Action
     public void Action(C_Fight tFight, BaseSkill tSkill, BaseMan tMan)
     {
         
-        int OdddCrt = UnityEngine.Random.Range(0, 100);
+        int tOdd = UnityEngine.Random.Range(0, 100);
 
         // 40 of the 100 values 0..99 give 40%: Lv evasion on success, nothing otherwise.
-        if (OdddCrt < 40)
+        if (tOdd < 40)
         {
             int Evd = tSkill.Lv;
             tFight.change_Evd(tMan, Evd);

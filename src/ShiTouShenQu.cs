@@ -21,9 +21,9 @@ public class Skill_ShiTouShenQu_Action
     public int Action(C_Fight tFight, BaseSkill tSkill, BaseMan Damer, BaseMan BeDamer, BaseDam tDam)
     {
         
-        int OdddCrt = UnityEngine.Random.Range(0, 100);
+        int tOdd = UnityEngine.Random.Range(0, 100);
         // Range(0, 100) yields 0..99, so the 40 values below 40 give exactly a 40% chance.
-        if (OdddCrt < 40)
+        if (tOdd < 40)
         {
             // Returned as the damage reduction, Lv points; the caller applies it.
             return tSkill.Lv;

@@ -41,10 +41,10 @@ public class Skill_BaiRenZhan_Action
                 // The opponent is hit first, then the owner, each with its own BaseDam.
                 tFight.CostHP(tFight.GetThe_DuiShou(tMan),tMan, tBaseDam);
 
-                BaseDam m = new BaseDam();
-                m.HowDam = how;
-                m.Type = 2;
-                tFight.CostHP(tMan, tFight.GetThe_DuiShou(tMan), m);
+                BaseDam tSelfDam = new BaseDam();
+                tSelfDam.HowDam = how;
+                tSelfDam.Type = 2;
+                tFight.CostHP(tMan, tFight.GetThe_DuiShou(tMan), tSelfDam);
 
                 // Re-arming only inside the guard ends the chain once the owner dies or the fight
                 // ends.

@@ -22,21 +22,19 @@ public class Skill_WanMeiFanShe_Action
 {
     public int Action(C_Fight tFight, BaseSkill tSkill, BaseMan Damer, BaseMan BeDamer, BaseDam tDam)
     {
-        int OdddCrt = UnityEngine.Random.Range(0, 100);
+        int tOdd = UnityEngine.Random.Range(0, 100);
         // Values 0..17 of 0..99 give an 18% chance.
-        if (OdddCrt < 18)
+        if (tOdd < 18)
         {
-            // A reduction far above ordinary hit sizes; the caller applies it to the incoming
-            // damage.
-            int HowDam = 99999;
-
             BaseDam baseDam = new BaseDam();
             // Copies the full incoming amount, before any reduction is applied.
             baseDam.HowDam = tDam.HowDam;
             // Type 2 keeps the bounced damage out of the attack-only branches.
             baseDam.Type = 2;
             tFight.CostHP(Damer, BeDamer, baseDam);
-            return HowDam;
+            // A reduction far above ordinary hit sizes; the caller applies it to the incoming
+            // damage.
+            return 99999;
         }
         return 0;
     }

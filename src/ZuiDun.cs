@@ -23,9 +23,9 @@ public class Skill_ZuiDun_Action
     public int Action(C_Fight tFight, BaseSkill tSkill, BaseMan Damer, BaseMan BeDamer, BaseDam tDam)
     {
 
-        int OdddCrt = UnityEngine.Random.Range(0, 100);
+        int tOdd = UnityEngine.Random.Range(0, 100);
         // 20 of the 100 values 0..99 give 20%; the dispatcher calls this only for Type 0 damage.
-        if (OdddCrt < 20)
+        if (tOdd < 20)
         {
             return tSkill.Lv;
         }
