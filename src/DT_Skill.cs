@@ -1016,11 +1016,11 @@ public class Skill_YouShiNianYa_Action
 {
     public int Action(C_Fight tFight, BaseSkill tSkill, BaseMan Damer, BaseMan BeDamer, BaseDam tDam)
     {
-        // Hp and HpMax are cast to double so the ratio does not truncate to 0. At Lv 1 and full HP
+        // Hp is cast to double so the ratio does not truncate to 0. At Lv 1 and full HP
         // the bonus is 0.2, which is 2% per 10% of HP. Hp 500 of 1000 at Lv 2 gives 0.2, so a 50
         // damage hit adds 10.
-        double hown = ((double)Damer.Hp / (double)Damer.HpMax / 10d * 2d) * tSkill.Lv;
-        return (int)(tDam.HowDam * hown);
+        double tRate = ((double)Damer.Hp / Damer.HpMax / 10d * 2d) * tSkill.Lv;
+        return (int)(tDam.HowDam * tRate);
     }
 }
 
